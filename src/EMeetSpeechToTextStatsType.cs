@@ -1,0 +1,8 @@
+namespace GalbeLor.MEET.Model
+{
+    public enum EMeetSpeechToTextStatsType
+    {
+        Read = 1,
+        Download = 2
+    }
+}
