@@ -1,4 +1,4 @@
-using Telvenor.Data;
+using Alpata.Data;
 using Telvenor.Helper;
 using GalbeLor.MEET.Model.NoSqlModels;
 using MongoDB.Driver;

@@ -1,7 +1,6 @@
 using Alpata.Data;
 using Alpata.Model.General;
 using Microsoft.AspNetCore.Http;
-using GalbeLor.File.Model.Models.ViewModels;
 using GalbeLor.MEET.Model.Entities;
 using GalbeLor.MEET.Model.ViewModel;
 using System;

@@ -1,5 +1,5 @@
 using System.ComponentModel.DataAnnotations.Schema;
-using Telvenor.Model.General;
+using Alpata.Model.General;
 
 namespace GalbeLor.MEET.Model.ViewModel
 {
