@@ -72,11 +72,10 @@ namespace GalbeLor.MEET.Model.Models
         public long StartTime { get; set; }
 
         /// <summary>
-        /// Unlike StartTime this is an int, so the value must fit Int32 or the whole document fails
-        /// to read.
+        /// A time in milliseconds like StartTime, so it is a long as well.
         /// </summary>
         [XmlElement(ElementName = "endTime")]
-        public int EndTime { get; set; }
+        public long EndTime { get; set; }
 
         [XmlElement(ElementName = "participantCount")]
         public int ParticipantCount { get; set; }
@@ -97,10 +96,10 @@ namespace GalbeLor.MEET.Model.Models
         public int ModeratorCount { get; set; }
 
         /// <summary>
-        /// With XmlElement on a list, every repeated &lt;attendees&gt; element becomes one list
-        /// entry, with no wrapper element.
+        /// The &lt;attendees&gt; wrapper element; each &lt;attendee&gt; child becomes one list entry.
         /// </summary>
-        [XmlElement(ElementName = "attendees")]
+        [XmlArray("attendees")]
+        [XmlArrayItem("attendee")]
         public List<Attendee> Attendees { get; set; }
 
         /// <summary>

@@ -48,7 +48,7 @@ namespace GalbeLor.MEET.Model.Models
         public string InternalMeetingID { get; set; } = "" ;
 
         /// <summary>
-        /// CreateTime and StartTime are long; EndTime is int and must fit Int32.
+        /// CreateTime, StartTime and EndTime are times in milliseconds, held as long.
         /// </summary>
         [XmlElement("createTime")]
         public long CreateTime { get; set; }
@@ -87,7 +87,7 @@ namespace GalbeLor.MEET.Model.Models
         public long StartTime { get; set; }
 
         [XmlElement("endTime")]
-        public int EndTime { get; set; }
+        public long EndTime { get; set; }
 
         [XmlElement("participantCount")]
         public int ParticipantCount { get; set; }
