@@ -96,7 +96,7 @@ namespace GalbeLor.MEET.Model.Tests
   <listenerCount>1</listenerCount>
   <moderatorCount>1</moderatorCount>
   {TwoAttendees}
-  <metadata></metadata>
+  <metadata><origin>meet</origin><room>Haftalık</room></metadata>
   <isBreakout>false</isBreakout>
 </response>");
 
@@ -106,6 +106,7 @@ namespace GalbeLor.MEET.Model.Tests
             Assert.Collection(reply.Attendees,
                 a => Assert.Equal(("w_1", "Ayşe Yılmaz", "MODERATOR", true), (a.UserID, a.FullName, a.Role, a.IsPresenter)),
                 a => Assert.Equal(("w_2", "Mehmet Demir", "VIEWER", false), (a.UserID, a.FullName, a.Role, a.IsPresenter)));
+            Assert.Equal(("meet", "Haftalık"), (reply.Metadata["origin"].InnerText, reply.Metadata["room"].InnerText));
         }
 
         [Fact]

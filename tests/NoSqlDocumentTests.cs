@@ -18,5 +18,15 @@ namespace GalbeLor.MEET.Model.Tests
             Assert.Equal(BsonBinarySubType.UuidLegacy, document["ConferenceGuid"].AsBsonBinaryData.SubType);
             Assert.Equal((record.Id, 7L, 8L, 9L, record.ConferenceGuid, 11L), (read.Id, read.IsletmeId, read.FirmaId, read.SubeId, read.ConferenceGuid, read.ConferenceId));
         }
+
+        [Fact]
+        public void ConferenceChat_ReadsANumericReceiverIdLikeTheSenderId()
+        {
+            var stored = new BsonDocument { { "SenderId", 41L }, { "ReceiverId", 42L }, { "Content", "Merhaba" } };
+
+            var read = BsonSerializer.Deserialize<ConferenceChat>(stored);
+
+            Assert.Equal((41L, 42L, "Merhaba"), (read.SenderId, read.ReceiverId, read.Content));
+        }
     }
 }

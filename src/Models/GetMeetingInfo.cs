@@ -103,10 +103,10 @@ namespace GalbeLor.MEET.Model.Models
         public List<Attendee> Attendees { get; set; }
 
         /// <summary>
-        /// Read as text only; child elements under metadata are not mapped to this string.
+        /// The whole metadata element, so its child elements are kept as the server sends them.
         /// </summary>
-        [XmlElement(ElementName = "metadata")]
-        public string Metadata { get; set; }
+        [XmlAnyElement("metadata")]
+        public System.Xml.XmlElement Metadata { get; set; }
 
         [XmlElement(ElementName = "isBreakout")]
         public bool IsBreakout { get; set; }

@@ -32,7 +32,7 @@ namespace GalbeLor.MEET.Model.NoSqlModels
 
         [DataMember]
         [BsonElement("ReceiverId")]
-        public Guid ReceiverId { get; set; }
+        public long ReceiverId { get; set; }
 
         [DataMember]
         [BsonElement("ReceiverGuid")]
