@@ -17,8 +17,7 @@ public static class DbContextHelper
         if (masterRecord == null) return null;
         // The connection string is the stored "DbInfo:{IsletmeId}" value from "main" with the
         // DbSecurity setting appended directly, with no separator between them.
-        TSqlContext c = new TSqlContext($"{noSqlService.GetString($"DbInfo:{masterRecord.IsletmeId}", "main").Result}{configuration["Telvenor.Data:DbSecurity"]}");
-        return c;
+        return new TSqlContext($"{noSqlService.GetString($"DbInfo:{masterRecord.IsletmeId}", "main").Result}{configuration["Telvenor.Data:DbSecurity"]}");
     }
 
 
@@ -27,8 +26,7 @@ public static class DbContextHelper
     /// </summary>
     public static TSqlContext GetGalbelorContext(this int c, INoSqlService noSqlService, IConfiguration configuration)
     {
-        TSqlContext ctx = new TSqlContext($"{noSqlService.GetString("DbInfo:0", "main").Result}{configuration["Telvenor.Data:DbSecurity"]}");
-        return ctx;
+        return new TSqlContext($"{noSqlService.GetString("DbInfo:0", "main").Result}{configuration["Telvenor.Data:DbSecurity"]}");
     }
 
     /// <summary>
@@ -37,7 +35,6 @@ public static class DbContextHelper
     /// </summary>
     public static TSqlContext GetContextByIsletmeId(this long isletmeId, INoSqlService noSqlService, IConfiguration configuration)
     {
-        TSqlContext c = new TSqlContext($"{noSqlService.GetString($"DbInfo:{isletmeId}", "main").Result}{configuration["Telvenor.Data:DbSecurity"]}");
-        return c;
+        return new TSqlContext($"{noSqlService.GetString($"DbInfo:{isletmeId}", "main").Result}{configuration["Telvenor.Data:DbSecurity"]}");
     }
 }

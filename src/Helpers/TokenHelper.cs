@@ -35,7 +35,7 @@ namespace GalbeLor.MEET.Model.Helpers
 
         public static TokenInfo SetTokenHelper(TokenInfo tokenInfo)
         {
-            TokenInfo TokenInfoNew = new()
+            return new TokenInfo
             {
                 FirmaKodu = -2,
                 IsletmeKodu = -2,
@@ -47,12 +47,11 @@ namespace GalbeLor.MEET.Model.Helpers
                 KullaniciTipId = tokenInfo.KullaniciTipId,
                 Source = tokenInfo.Source,
             };
-            return TokenInfoNew;
         }
 
         public static TokenInfo SetTokenHelperContext(long userId, ModelBase modelBase)
         {
-            TokenInfo TokenInfoNew = new()
+            return new TokenInfo
             {
                 FirmaKodu = modelBase.FirmaId,
                 IsletmeKodu = modelBase.IsletmeId,
@@ -64,7 +63,6 @@ namespace GalbeLor.MEET.Model.Helpers
                 KullaniciTipId = 0,
                 Source = ""
             };
-            return TokenInfoNew;
         }
     }
 }
