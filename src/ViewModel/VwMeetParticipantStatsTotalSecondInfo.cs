@@ -15,7 +15,7 @@ namespace GalbeLor.MEET.Model.ViewModel
         /// NotMapped keeps this property out of the column list, so it is never filled from the
         /// view.
         /// </summary>
-        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        [NotMapped]
         public DateTime OlusturmaTarihInfo { get; set; }        
         public long MasterId { get; set; }
         public short RoleId { get; set; }
